@@ -11,6 +11,8 @@ namespace Nova.Absolute357
     [BepInAutoPlugin]
     public partial class Absolute357Plugin : BaseUnityPlugin
     {
+        internal new static ManualLogSource Logger;
+
         public Absolute357Plugin()
         {
         }
